@@ -19,7 +19,7 @@ namespace JalsaTor
 			Regex pattern = new Regex(@"^((Salemely|Alap|Szó)?[ńnŃN])$");
 			foreach (var token in tokens)
 			{
-				if (token.Type == SalemLexer.WORD && pattern.IsMatch(token.Text))
+				if (token.Type == SalemLexer.IDENTIFIER && pattern.IsMatch(token.Text))
 				{
 					Console.WriteLine("FIGYELMEZTETÉS: Ne használd az 'n' betűt változónévként, mert ilyen kulcsszó is létezik!");
 					Console.WriteLine("WARNING: Don't use the 'n' letter as a variable name, because this keyword exists!");

@@ -4,7 +4,7 @@ using System.IO;
 using System.Linq;
 using Antlr4.Runtime.Misc;
 using Newtonsoft.Json;
-using static SalemParser;
+using static JalsaTor.SalemParser;
 
 namespace JalsaTor
 {

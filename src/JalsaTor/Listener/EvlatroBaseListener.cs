@@ -1,4 +1,5 @@
 namespace JalsaTor;
+using EvlatroParser = SalemParser;
 using Antlr4.Runtime.Misc;
 using IErrorNode = Antlr4.Runtime.Tree.IErrorNode;
 using ITerminalNode = Antlr4.Runtime.Tree.ITerminalNode;
@@ -12,7 +13,7 @@ using ParserRuleContext = Antlr4.Runtime.ParserRuleContext;
 /// </summary>
 [System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.6.6")]
 [System.CLSCompliant(false)]
-public class EvlatroBaseListener : IEvlatroListener {
+public class EvlatroBaseListener : ISalemListener {
 	/// <summary>
 	/// Enter a parse tree produced by the <c>ParenthizedExpression</c>
 	/// labeled alternative in <see cref="EvlatroParser.expression"/>.

@@ -1,4 +1,5 @@
 namespace JalsaTor;
+using EvlatroParser = SalemParser;
 
 using Antlr4.Runtime.Misc;
 using ITerminalNode = Antlr4.Runtime.Tree.ITerminalNode;
@@ -11,7 +12,7 @@ using ITerminalNode = Antlr4.Runtime.Tree.ITerminalNode;
 /// <typeparam name="Result">The return type of the visit operation.</typeparam>
 [System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.6.6")]
 [System.CLSCompliant(false)]
-public class EvlatroBaseVisitor<Result> : Antlr4.Runtime.Tree.AbstractParseTreeVisitor<Result>, IEvlatroVisitor<Result> {
+public class EvlatroBaseVisitor<Result> : Antlr4.Runtime.Tree.AbstractParseTreeVisitor<Result>, ISalemVisitor<Result> {
 	/// <summary>
 	/// Visit a parse tree produced by the <c>ParenthizedExpression</c>
 	/// labeled alternative in <see cref="EvlatroParser.expression"/>.
