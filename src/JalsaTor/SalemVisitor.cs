@@ -163,7 +163,7 @@ namespace JalsaTor
                     (parentClass as OOPObject).Fields[variableName] = value;
                 }
             }
-            return base.VisitSetProp(context);
+            return null;
         }
         public override object VisitGetProp([NotNull] GetPropContext context)
         {
@@ -305,7 +305,7 @@ namespace JalsaTor
         public override object VisitGetArray([NotNull] GetArrayContext context)
         {
             var variableName = context.IDENTIFIER()[0].GetText();
-            var value = context.IDENTIFIER().Length > 2 ? context.IDENTIFIER()[1].GetText() : context.INTEGER().GetText(); 
+            var value = context.IDENTIFIER().Length > 1 ? context.IDENTIFIER()[1].GetText() : context.INTEGER().GetText(); 
             if(value.Trim().Length > 0)
             {
                 //If user passed variable to array[variable name], get converted variable value
@@ -377,6 +377,16 @@ namespace JalsaTor
                 throw new Exception($"Variable {varName} is not defined");
             }
             return Variables[varName];
+        }
+
+        public override object VisitParenthizedExpression(ParenthizedExpressionContext context)
+        {
+            return Visit(context.expression());
+        }
+
+        public override object VisitNotExpression(NotExpressionContext context)
+        {
+            return IsFalse(Visit(context.expression()));
         }
 
         public override object VisitAddOpExpression(AddOpExpressionContext context)

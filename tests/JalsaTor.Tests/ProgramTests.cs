@@ -78,8 +78,8 @@ namespace JalsaTor.Tests
 		[Fact]
 		public void Conditions()
 		{
-			var output = Run("x = 7; shygaru(x == 7, x != 7, x < 8 zhane x >= 7, zhalgan nemese x > 9, x <= 1, \"a\" == \"a\");");
-			Assert.Equal("True\nFalse\nTrue\nFalse\nFalse\nTrue\n", output);
+			var output = Run("x = 7; shygaru(x == 7, x != 7, x < 8 zhane x >= 7, zhalgan nemese x > 9, x <= 1, \"a\" == \"a\", !akikat, (1 + 2) * 3);");
+			Assert.Equal("True\nFalse\nTrue\nFalse\nFalse\nTrue\nFalse\n9\n", output);
 		}
 
 		[Fact]
@@ -117,7 +117,7 @@ bolmasa x > 5 { shygaru(""unless""); }");
 		[Fact]
 		public void Arrays()
 		{
-			Assert.Equal("1\n3\n3\n", Run("a = [1, 2, 3]; shygaru(a[0], a[2], uzyndygy(a));"));
+			Assert.Equal("1\n3\n2\n", Run("a = [1, 2, 3]; i = 1; shygaru(a[0], uzyndygy(a), a[i]);"));
 		}
 
 		[Fact]
@@ -134,6 +134,13 @@ shygaru(""obj "" + a);
 shygaru(a);");
 			Assert.StartsWith("A\nB\nsalem 1\nobj Adam\n{\"Class\":{\"Name\":\"Adam\",\"Properties\":{\"aty\":\"A\"},", output);
 			Assert.Contains("\"Fields\":{\"aty\":\"B\"}}\n", output);
+		}
+
+		[Fact]
+		public void SetPropEvaluatesTheValueOnce()
+		{
+			var output = Run("funkciya f() { shygaru(\"f\"); kaitaru 8; } klass K { x = 0; } k = zhana K; k.x = f(); shygaru(k.x);");
+			Assert.Equal("f\n8\n", output);
 		}
 
 		[Fact]
