@@ -70,6 +70,7 @@ namespace JalsaTor
             foreach (var item in args) {
                 if(item is OOPObject oop) {
                     Console.WriteLine(JsonConvert.SerializeObject(item));
+                    continue;
                 }
                 Console.WriteLine(item);
             }

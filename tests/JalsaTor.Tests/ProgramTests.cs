@@ -133,7 +133,7 @@ a.salem(1);
 shygaru(""obj "" + a);
 shygaru(a);");
 			Assert.StartsWith("A\nB\nsalem 1\nobj Adam\n{\"Class\":{\"Name\":\"Adam\",\"Properties\":{\"aty\":\"A\"},", output);
-			Assert.Contains("\"Fields\":{\"aty\":\"B\"}}\n", output);
+			Assert.EndsWith("\"Fields\":{\"aty\":\"B\"}}\n", output);
 		}
 
 		[Fact]
