@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Antlr4.Runtime.Misc;
+using Antlr4.Runtime.Tree;
 using Newtonsoft.Json;
 using static JalsaTor.SalemParser;
 
@@ -14,6 +16,7 @@ namespace JalsaTor
         Dictionary<string, ClassObject> Сlasses { get; } = new Dictionary<string, ClassObject>();
 
         List<string> builtInFunctions { get; }= new List<string>();
+        bool returning;
         public SalemVisitor()
         {
             Variables["shygaru"] = new Func<object[], object>(Write);
@@ -89,7 +92,14 @@ namespace JalsaTor
         public override object VisitReturn_statement([NotNull] Return_statementContext context)
         {
             var expr = context.expression();
-            return Visit(expr);
+            var value = Visit(expr);
+            returning = true;
+            return value;
+        }
+
+        protected override bool ShouldVisitNextChild(IRuleNode node, object currentResult)
+        {
+            return !returning;
         }
 
         public override object VisitInclude_statement([NotNull] Include_statementContext context)
@@ -133,7 +143,7 @@ namespace JalsaTor
             }
             Сlasses.Add(className, classObj);
 
-            return base.VisitClassDef(context);
+            return null;
         }
 
         public override object VisitCreateObject([NotNull] CreateObjectContext context)
@@ -142,9 +152,12 @@ namespace JalsaTor
             Dictionary<string, object> dictInheritedProperties = null;
             if (Сlasses.TryGetValue(className, out var parentClass)) {
                 dictInheritedProperties = new Dictionary<string, object>();
-                foreach (var prop in parentClass.Properties)
+                for (var cls = parentClass; cls != null; cls = cls.ParentClass)
                 {
-                    dictInheritedProperties.Add(prop.Key, prop.Value);
+                    foreach (var prop in cls.Properties)
+                    {
+                        dictInheritedProperties.TryAdd(prop.Key, prop.Value);
+                    }
                 }
             }
 
@@ -185,12 +198,15 @@ namespace JalsaTor
             object result = null;
             if (classObj != null && classObj.Class != null)
             {
-                var function = classObj.Class.Functions.Where(x => x.Name == fname).FirstOrDefault();
+                var owner = classObj.Class;
+                while (owner.ParentClass != null && !owner.Functions.Any(x => x.Name == fname)) owner = owner.ParentClass;
+                var function = owner.Functions.Where(x => x.Name == fname).FirstOrDefault();
                 if (function != null)
                 {
                     var _args = context.functionCall().expression().Select(Visit).ToArray();
                     int i = 0;
-                    var function2 = classObj.Class.Functions.Where(x => x.Name == fname).FirstOrDefault();
+                    var function2 = owner.Functions.Where(x => x.Name == fname).FirstOrDefault();
+                    var saved = function2.Parameters.Distinct().Where(Variables.ContainsKey).ToDictionary(x => x, x => Variables[x]);
                     foreach (var item in function2.Parameters)
                     {
                         Variables[item] = _args[i];
@@ -202,9 +218,14 @@ namespace JalsaTor
                     foreach (var child in children)
                     {
                         result = Visit(child);
+                        if (returning) break;
                     }
+                    returning = false;
                     foreach (var item in function2.Parameters) {
                         Variables.Remove(item); 
+                    }
+                    foreach (var item in saved) {
+                        Variables[item.Key] = item.Value;
                     }
                     return result;
                 }
@@ -237,6 +258,7 @@ namespace JalsaTor
             var result = null as object;
             var index = 0;
             var f = Variables[fname] as FunctionObject;
+            var saved = f.Parameters.Distinct().Where(Variables.ContainsKey).ToDictionary(x => x, x => Variables[x]);
             foreach (var item in f.Parameters)
             {
                 Variables[item] = args[index];
@@ -252,10 +274,15 @@ namespace JalsaTor
                 foreach (var child in children)
                 {
                     result = Visit(child);
+                    if (returning) break;
                 }
             }
+            returning = false;
             foreach (var item in f.Parameters) {
                 Variables.Remove(item);
+            }
+            foreach (var item in saved) {
+                Variables[item.Key] = item.Value;
             }
             return result;
         }
@@ -292,7 +319,7 @@ namespace JalsaTor
                 if (child.GetText() != ",")
                 {
                     value = Visit(child);
-                    if (value != null)
+                    if (child is ExpressionContext)
                     {
                         values.Add(value);
                     }
@@ -349,7 +376,7 @@ namespace JalsaTor
             }
             if(context.FLOAT() != null)
             {
-                return float.Parse(context.FLOAT().GetText());
+                return float.Parse(context.FLOAT().GetText(), CultureInfo.InvariantCulture);
             }
 
             if (context.STRING() != null)
@@ -537,7 +564,8 @@ namespace JalsaTor
 
             while (check(Visit(context.expression())))
             {
-                Visit(context.block());
+                var result = Visit(context.block());
+                if (returning) return result;
             }
             return null;
         }
@@ -547,13 +575,13 @@ namespace JalsaTor
             Func<object, bool> check = context.IF().GetText() == "eger" ? IsTrue : IsFalse;
             if (check(Visit(context.expression())))
             {
-                Visit(context.block());
+                return Visit(context.block());
             }
             else
             {
                 if(context.ELSE() != null) {
                     if(context.ELSE().GetText() == "alaida") {
-                        Visit(context.elseIfBlock());
+                        return Visit(context.elseIfBlock());
                     }
                 }
             }
@@ -596,6 +624,10 @@ namespace JalsaTor
 
             if (left is string && right is string) return (string)left == (string)right;
 
+            if (left is bool && right is bool) return (bool)left == (bool)right;
+
+            if (left == null || right == null) return left == right;
+
             throw new NotImplementedException();
         }
         private object NotEqual(object left, object right)
@@ -609,6 +641,10 @@ namespace JalsaTor
             if (left is int && right is float) return (int)left != (float)right;
 
             if (left is string && right is string) return (string)left != (string)right;
+
+            if (left is bool && right is bool) return (bool)left != (bool)right;
+
+            if (left == null || right == null) return left != right;
             throw new NotImplementedException();
         }
         private object LessThan(object left, object right)

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using Xunit;
 
@@ -73,13 +74,24 @@ namespace JalsaTor.Tests
 		{
 			var output = Run("x = 7; y = 2.5; shygaru(x + 2, x - y, x * 2, x / 2, x % 4, \"s\" + x, akikat, bos);");
 			Assert.Equal("9\n4.5\n14\n3\n3\ns7\nTrue\n\n", output);
+
+			var culture = CultureInfo.CurrentCulture;
+			try
+			{
+				CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+				Assert.Equal("5\n", Run("shygaru(2.5 * 2);"));
+			}
+			finally
+			{
+				CultureInfo.CurrentCulture = culture;
+			}
 		}
 
 		[Fact]
 		public void Conditions()
 		{
-			var output = Run("x = 7; shygaru(x == 7, x != 7, x < 8 zhane x >= 7, zhalgan nemese x > 9, x <= 1, \"a\" == \"a\", !akikat, (1 + 2) * 3);");
-			Assert.Equal("True\nFalse\nTrue\nFalse\nFalse\nTrue\nFalse\n9\n", output);
+			var output = Run("x = 7; shygaru(x == 7, x != 7, x < 8 zhane x >= 7, zhalgan nemese x > 9, x <= 1, \"a\" == \"a\", !akikat, (1 + 2) * 3, akikat == zhalgan, x != bos);");
+			Assert.Equal("True\nFalse\nTrue\nFalse\nFalse\nTrue\nFalse\n9\nFalse\nTrue\n", output);
 		}
 
 		[Fact]
@@ -102,8 +114,14 @@ bolmasa x > 5 { shygaru(""unless""); }");
 		[Fact]
 		public void Functions()
 		{
-			var output = Run("funkciya kos(a, b) { shygaru(a); kaitaru a + b; } shygaru(kos(2, 3));");
-			Assert.Equal("2\n5\n", output);
+			var output = Run(@"a = 10;
+funkciya kos(a, b) { shygaru(a); kaitaru a + b; }
+funkciya fakt(k) { eger k < 2 { kaitaru 1; } kaitaru fakt(k - 1) * k; shygaru(""after""); }
+funkciya g() { kaitaru shygaru(""g""); }
+funkciya tap() { i = 0; shartBoynsha akikat { i = i + 1; eger i == 3 { kaitaru i; } } }
+shygaru(kos(2, 3), a, fakt(4), tap());
+g();");
+			Assert.Equal("2\n5\n10\n24\n3\ng\n", output);
 		}
 
 		[Fact]
@@ -118,6 +136,7 @@ bolmasa x > 5 { shygaru(""unless""); }");
 		public void Arrays()
 		{
 			Assert.Equal("1\n3\n2\n", Run("a = [1, 2, 3]; i = 1; shygaru(a[0], uzyndygy(a), a[i]);"));
+			Assert.Equal("3\n3\n", Run("a = [1, bos, 3]; shygaru(uzyndygy(a), a[2]);"));
 		}
 
 		[Fact]
@@ -134,6 +153,15 @@ shygaru(""obj "" + a);
 shygaru(a);");
 			Assert.StartsWith("A\nB\nsalem 1\nobj Adam\n{\"Class\":{\"Name\":\"Adam\",\"Properties\":{\"aty\":\"A\"},", output);
 			Assert.EndsWith("\"Fields\":{\"aty\":\"B\"}}\n", output);
+
+			output = Run(@"funkciya f() { shygaru(""global""); }
+klass Base { t = 1; funkciya f(k) { eger k > 0 { shygaru(""base""); kaitaru k; } shygaru(""zhok""); } }
+klass Adam : Base { }
+a = zhana Adam;
+a.f(1);
+f();
+shygaru(a.t);");
+			Assert.Equal("base\nglobal\n1\n", output);
 		}
 
 		[Fact]
