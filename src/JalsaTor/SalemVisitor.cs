@@ -13,7 +13,7 @@ namespace JalsaTor
     public class SalemVisitor : SalemBaseVisitor<object>
     {
         public Dictionary<string, object> Variables { get; } = new Dictionary<string, object>();
-        Dictionary<string, ClassObject> Сlasses { get; } = new Dictionary<string, ClassObject>();
+        Dictionary<string, ClassObject> Classes { get; } = new Dictionary<string, ClassObject>();
 
         List<string> builtInFunctions { get; }= new List<string>();
         bool returning;
@@ -121,7 +121,7 @@ namespace JalsaTor
             var classObj = new ClassObject() { Name = className };
             if(context.IDENTIFIER(1) != null) {
                 var parentClassName = context.IDENTIFIER(1).GetText();
-                if (Сlasses.TryGetValue(parentClassName, out var parentClass)) {
+                if (Classes.TryGetValue(parentClassName, out var parentClass)) {
                     classObj.ParentClass = parentClass;
                 }
                 else {
@@ -141,7 +141,7 @@ namespace JalsaTor
             {
                 classObj.Properties.Add(prop.IDENTIFIER().GetText(), prop.expression() != null ? Visit(prop.expression()) : null);
             }
-            Сlasses.Add(className, classObj);
+            Classes.Add(className, classObj);
 
             return null;
         }
@@ -150,7 +150,7 @@ namespace JalsaTor
         {
             var className = context.IDENTIFIER().GetText();
             Dictionary<string, object> dictInheritedProperties = null;
-            if (Сlasses.TryGetValue(className, out var parentClass)) {
+            if (Classes.TryGetValue(className, out var parentClass)) {
                 dictInheritedProperties = new Dictionary<string, object>();
                 for (var cls = parentClass; cls != null; cls = cls.ParentClass)
                 {
