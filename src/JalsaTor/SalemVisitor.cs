@@ -150,9 +150,9 @@ namespace JalsaTor
         {
             var className = context.IDENTIFIER().GetText();
             Dictionary<string, object> dictInheritedProperties = null;
-            if (Classes.TryGetValue(className, out var parentClass)) {
+            if (Classes.TryGetValue(className, out var classObj)) {
                 dictInheritedProperties = new Dictionary<string, object>();
-                for (var cls = parentClass; cls != null; cls = cls.ParentClass)
+                for (var cls = classObj; cls != null; cls = cls.ParentClass)
                 {
                     foreach (var prop in cls.Properties)
                     {
@@ -161,44 +161,44 @@ namespace JalsaTor
                 }
             }
 
-            var oop = new OOPObject(parentClass);
+            var oop = new OOPObject(classObj);
             oop.Fields = dictInheritedProperties;
             return oop;
         }
 
         public override object VisitSetProp([NotNull] SetPropContext context)
         {
-            var className = context.IDENTIFIER(0).GetText();
+            var objectName = context.IDENTIFIER(0).GetText();
             var variableName = context.IDENTIFIER(1).GetText();
             var value = Visit(context.expression());
-            if (Variables.TryGetValue(className, out var parentClass))
+            if (Variables.TryGetValue(objectName, out var obj))
             {
-                if ((parentClass as OOPObject).Fields.ContainsKey(variableName)) {
-                    (parentClass as OOPObject).Fields[variableName] = value;
+                if ((obj as OOPObject).Fields.ContainsKey(variableName)) {
+                    (obj as OOPObject).Fields[variableName] = value;
                 }
             }
             return null;
         }
         public override object VisitGetProp([NotNull] GetPropContext context)
         {
-            var className = context.IDENTIFIER(0).GetText();
+            var objectName = context.IDENTIFIER(0).GetText();
             var variableName = context.IDENTIFIER(1).GetText();
-            var classObj = Variables[className] as OOPObject;
-            if (!classObj.Fields.ContainsKey(variableName)) {
-                throw new Exception(className + " objectisinde " + variableName + " ainymalysy zhok!");
+            var obj = Variables[objectName] as OOPObject;
+            if (!obj.Fields.ContainsKey(variableName)) {
+                throw new Exception(objectName + " objectisinde " + variableName + " ainymalysy zhok!");
             }
-            return classObj.Fields[variableName];
+            return obj.Fields[variableName];
         }
 
         public override object VisitClassFunctionCall([NotNull] ClassFunctionCallContext context)
         {
             var varName = context.IDENTIFIER().GetText();
-            var classObj = Variables[varName] as OOPObject;
+            var obj = Variables[varName] as OOPObject;
             var fname = context.functionCall().IDENTIFIER().GetText();
             object result = null;
-            if (classObj != null && classObj.Class != null)
+            if (obj != null && obj.Class != null)
             {
-                var owner = classObj.Class;
+                var owner = obj.Class;
                 while (owner.ParentClass != null && !owner.Functions.Any(x => x.Name == fname)) owner = owner.ParentClass;
                 var function = owner.Functions.Where(x => x.Name == fname).FirstOrDefault();
                 if (function != null)
