@@ -203,16 +203,15 @@ namespace JalsaTor
                 var function = owner.Functions.Where(x => x.Name == fname).FirstOrDefault();
                 if (function != null)
                 {
-                    var _args = context.functionCall().expression().Select(Visit).ToArray();
+                    var args = context.functionCall().expression().Select(Visit).ToArray();
                     int i = 0;
-                    var function2 = owner.Functions.Where(x => x.Name == fname).FirstOrDefault();
-                    var saved = function2.Parameters.Distinct().Where(Variables.ContainsKey).ToDictionary(x => x, x => Variables[x]);
-                    foreach (var item in function2.Parameters)
+                    var saved = function.Parameters.Distinct().Where(Variables.ContainsKey).ToDictionary(x => x, x => Variables[x]);
+                    foreach (var item in function.Parameters)
                     {
-                        Variables[item] = _args[i];
+                        Variables[item] = args[i];
                         i++;
                     }
-                    var children = (function2.Body as SalemParser.BlockContext).children;
+                    var children = (function.Body as SalemParser.BlockContext).children;
                     children = children.Take(children.Count - 1).ToList();
                     children = children.Skip(1).ToList();
                     foreach (var child in children)
@@ -221,7 +220,7 @@ namespace JalsaTor
                         if (returning) break;
                     }
                     returning = false;
-                    foreach (var item in function2.Parameters) {
+                    foreach (var item in function.Parameters) {
                         Variables.Remove(item); 
                     }
                     foreach (var item in saved) {
@@ -248,14 +247,14 @@ namespace JalsaTor
                 throw new Exception(fname + " funkciya emes");
             }
 
-            var test = Variables[fname] as Func<object[], object>;
-            if (test != null)
+            var builtIn = Variables[fname] as Func<object[], object>;
+            if (builtIn != null)
             {
-                return test(args);
+                return builtIn(args);
             }
 
             // Custom functions
-            var result = null as object;
+            object result = null;
             var index = 0;
             var f = Variables[fname] as FunctionObject;
             var saved = f.Parameters.Distinct().Where(Variables.ContainsKey).ToDictionary(x => x, x => Variables[x]);
@@ -264,11 +263,9 @@ namespace JalsaTor
                 Variables[item] = args[index];
                 index++;
             }
-            var f5 = Variables[fname] as FunctionObject;
-
-            if (f5 != null)
+            if (f != null)
             {
-                var children = (f5.Body as SalemParser.BlockContext).children;
+                var children = (f.Body as SalemParser.BlockContext).children;
                 children = children.Take(children.Count - 1).ToList();
                 children = children.Skip(1).ToList();
                 foreach (var child in children)
@@ -291,16 +288,16 @@ namespace JalsaTor
         {
             var fname = context.IDENTIFIER().GetText();
             var paramz = context.expression().Select(x => x.GetText()).ToArray();
-            List<string> variables = new List<string>();
+            List<string> parameters = new List<string>();
             foreach (var item in paramz)
             {
-                variables.Add(Convert.ToString(item));
+                parameters.Add(item);
             }
 
             var function = new FunctionObject();
             function.Name = fname;
             function.Body = context.block();
-            function.Parameters = variables;
+            function.Parameters = parameters;
 
             Variables[fname] = function;
             return function;
@@ -382,7 +379,7 @@ namespace JalsaTor
             if (context.STRING() != null)
             {
                 string val = context.STRING().GetText();
-                return val.Substring(1, val.Length - 1 - 1);
+                return val.Substring(1, val.Length - 2);
             }
             if (context.BOOL() != null)
             {
